@@ -1,0 +1,12 @@
+namespace BrimeZa.API.Controllers
+{
+    using Microsoft.AspNetCore.Mvc;
+
+    public class HomeController : Controller
+    {
+        public IActionResult OurServices()
+        {
+            return View();
+        }
+    }
+}
