@@ -24,5 +24,14 @@ namespace BrimeZa.API.Tests
             Assert.Contains("src=\"/Content/Images/OurServices/Code.png\"", body);
             Assert.DoesNotContain("~/", body);
         }
+
+        [Fact]
+        public async Task MobilePreviewsWritesTheCompiledViewsBody()
+        {
+            var response = await factory.CreateClient().GetAsync("/Home/MobilePreviews");
+
+            response.EnsureSuccessStatusCode();
+            Assert.Equal("\r\n", await response.Content.ReadAsStringAsync());
+        }
     }
 }

@@ -8,5 +8,10 @@ namespace BrimeZa.API.Controllers
         {
             return View();
         }
+
+        public IActionResult MobilePreviews()
+        {
+            return View();
+        }
     }
 }
